@@ -48,6 +48,7 @@ namespace WordAddIn1.Tests
 
         public void Dispose()
         {
+            Options();
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 form.Close();
         }
@@ -61,6 +62,23 @@ namespace WordAddIn1.Tests
                 Get<CheckBox>(form, "cbReadPhoto").Checked = readPhoto;
                 Get<CheckBox>(form, "cbDebugMode").Checked = debug;
                 Click(form, "btOk");
+            });
+            Click(pane, "btSettings");
+        }
+
+        /// <summary>Saves the three files of ID2's local server from Settings into folder/conf.</summary>
+        public void SaveId2Files(string folder)
+        {
+            Directory.CreateDirectory(Path.Combine(folder, "conf"));
+            Answer(form =>
+            {
+                Get<TabControl>(form, "tcMain").SelectedIndex = 2;
+                foreach (var (button, name) in new[] { ("button1", "lsmode.conf"), ("button2", "lsmode.kzid.template"), ("button3", "lsmode.state.template") })
+                {
+                    SaveAs(Path.Combine(folder, "conf", name));
+                    Click(form, button);
+                }
+                Click(form, "btCancel");
             });
             Click(pane, "btSettings");
         }
@@ -107,7 +125,7 @@ namespace WordAddIn1.Tests
         {
             Answer(dialog =>
             {
-                All(dialog).OfType<ComboBox>().First(box => box.GetType() == typeof(ComboBox) && box.Text != "").Text = path;
+                All(dialog).OfType<ComboBox>().First(box => box.GetType() == typeof(ComboBox) && box.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
                 ((Button)dialog.AcceptButton).PerformClick();
             });
         }
