@@ -20,6 +20,8 @@ namespace WordAddIn1.Tests
         public readonly Word.Document document;
         public readonly ThisAddIn addIn;
         public readonly ucTaskPane pane;
+        readonly Timer watchdog = new Timer { Interval = 5000 };
+        string unanswered;
         public static readonly string temp = Path.Combine(Path.GetTempPath(), "WordAddIn1.Tests." + Guid.NewGuid());
 
         static Host()
@@ -39,6 +41,19 @@ namespace WordAddIn1.Tests
             Form window = new Form();
             window.Controls.Add(pane);
             window.Show();
+            // A window that no test answers would block the run: close it, and fail the test.
+            Form seen = null;
+            watchdog.Tick += (sender, e) =>
+            {
+                Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(form => form.Modal);
+                if (modal != null && modal == seen)
+                {
+                    unanswered = modal.Text;
+                    modal.DialogResult = DialogResult.Cancel;
+                }
+                seen = modal;
+            };
+            watchdog.Start();
         }
 
         public string Text
@@ -49,8 +64,10 @@ namespace WordAddIn1.Tests
         public void Dispose()
         {
             Options();
+            watchdog.Dispose();
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 form.Close();
+            Assert.Null(unanswered);
         }
 
         /// <summary>Sets the options in Settings, opened from the pane, and presses Ok.</summary>
