@@ -82,9 +82,8 @@ namespace WordAddIn1.Tests
                 Button random = Get<Button>(card, "button9");
                 random.Visible = true;
                 random.PerformClick();
-                string iin = Get<TextBox>(card, "tbIin").Text;
-                Assert.Contains(Directory.GetFiles(Path.Combine(Root, "stubs", "samples")), file =>
-                    (string)JObject.Parse(File.ReadAllText(file))["iin"] == iin && (string)JObject.Parse(File.ReadAllText(file))["lname"] == Get<TextBox>(card, "tbLName").Text);
+                Assert.Contains(Directory.GetFiles(Path.Combine(Root, "stubs", "samples")).Select(file => JObject.Parse(File.ReadAllText(file))), sample =>
+                    (string)sample["iin"] == Get<TextBox>(card, "tbIin").Text && (string)sample["lname"] == Get<TextBox>(card, "tbLName").Text);
                 Assert.True(Get<CheckBox>(card, "cbReadOnly").Checked);
             }
             server.Close();
