@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
+using Newtonsoft.Json;
 
 namespace WordAddIn1
 {
@@ -13,6 +14,11 @@ namespace WordAddIn1
         /// Save adds it.
         /// </summary>
         private bool _exist;
+        /// <summary>
+        /// The list's entry that the form was opened on, or null. The form edits a copy of it in
+        /// _iDoc, so the list changes only on Save or Delete.
+        /// </summary>
+        private identityDocument _listDoc;
         private bool showStatus;
         private int lastId = 0;
 
@@ -121,7 +127,8 @@ namespace WordAddIn1
             this.rbSecond.Visible = (bool)Properties.Settings.Default["use_two_person"];
             if (iDoc != null)
             {
-                this.fillForm(iDoc);
+                this._listDoc = iDoc;
+                this.fillForm(JsonConvert.DeserializeObject<identityDocument>(iDoc.ToJson()));
                 this._exist = true;
             }
             else {
@@ -270,6 +277,7 @@ namespace WordAddIn1
             catch (Exception ex)
             {
                 Globals.ThisAddIn.WriteToDocDebug("btReadFromChip error: " + ex.Message);
+                MessageBox.Show("Не удается прочитать данные удостоверения личности. (" + ex.Message + ")", "ID2 чтение с чипа", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -299,9 +307,9 @@ namespace WordAddIn1
 
         private void btDelete_Click(object sender, EventArgs e)
         {
-            // Removes the object this form was opened with, which for an existing document is the
-            // instance held in the list.
-            Globals.ThisAddIn.iDocs.Remove(this._iDoc);
+            // Removes the list's entry this form was opened with, also after a read from the chip or
+            // the clipboard has replaced _iDoc.
+            Globals.ThisAddIn.iDocs.Remove(this._listDoc);
             this.Close();
         }
 
@@ -471,9 +479,10 @@ namespace WordAddIn1
         private void btSave_Click(object sender, EventArgs e)
         {
             this.fillIDoc();
-            // An existing document is edited in place, since _iDoc is the object passed in. Only a
+            // An existing document is written back into the list's entry it was opened on. Only a
             // new one is added, so Save never adds the same entry twice.
             if (!_exist) Globals.ThisAddIn.iDocs.Add(this._iDoc);
+            else JsonConvert.PopulateObject(this._iDoc.ToJson(), this._listDoc);
             this.Close();
         }
 

@@ -62,8 +62,30 @@ namespace WordAddIn1.Tests
                 Assert.Equal("14.03.1990", saved.bdate);
                 Assert.Equal("Садыкова Айгерим ", host.Citizens().Single().Text);
 
+                // Edits shown on the Export tab and then cancelled leave the entry as it was.
                 host.Citizens().Single().PerformClick();
-                Click(Application.OpenForms.OfType<fmIdentityDocument>().Single(), "btDelete");
+                card = Application.OpenForms.OfType<fmIdentityDocument>().Single();
+                Get<CheckBox>(card, "cbReadOnly").Checked = false;
+                Get<TextBox>(card, "tbFName").Text = "Ержан";
+                Get<TabControl>(card, "tcMain").SelectedIndex = 1;
+                Click(card, "btCancel");
+                Assert.Equal("Айгерим", saved.fname);
+
+                // A card read from the clipboard replaces the entry on Save, and is deleted with it.
+                Clipboard.SetText(Sample().ToJson());
+                host.Citizens().Single().PerformClick();
+                card = Application.OpenForms.OfType<fmIdentityDocument>().Single();
+                Get<TabControl>(card, "tcMain").SelectedIndex = 1;
+                Click(card, "btReadFromClipboard");
+                Click(card, "btSave");
+                Assert.Equal("900314400123", host.addIn.iDocs.Single().iin);
+                Assert.Equal(Sample().photo, host.addIn.iDocs.Single().photo);
+
+                host.Citizens().Single().PerformClick();
+                card = Application.OpenForms.OfType<fmIdentityDocument>().Single();
+                Get<TabControl>(card, "tcMain").SelectedIndex = 1;
+                Click(card, "btReadFromClipboard");
+                Click(card, "btDelete");
                 Assert.Empty(host.addIn.iDocs);
                 Assert.Empty(host.Citizens());
             }
