@@ -46,8 +46,7 @@ namespace WordAddIn1.Tests
                 Click(card, "btSave");
                 identityDocument saved = host.addIn.iDocs.Single();
 
-                host.Citizens().Single().PerformClick();
-                card = Application.OpenForms.OfType<fmIdentityDocument>().Single();
+                card = host.OpenCitizen();
                 Assert.True(Get<CheckBox>(card, "cbReadOnly").Checked);
                 Assert.True(Get<TextBox>(card, "tbLName").ReadOnly);
                 Assert.False(Get<DateTimePicker>(card, "dtBirthDay").Enabled);
@@ -63,8 +62,7 @@ namespace WordAddIn1.Tests
                 Assert.Equal("Садыкова Айгерим ", host.Citizens().Single().Text);
 
                 // Edits shown on the Export tab and then cancelled leave the entry as it was.
-                host.Citizens().Single().PerformClick();
-                card = Application.OpenForms.OfType<fmIdentityDocument>().Single();
+                card = host.OpenCitizen();
                 Get<CheckBox>(card, "cbReadOnly").Checked = false;
                 Get<TextBox>(card, "tbFName").Text = "Ержан";
                 Get<TabControl>(card, "tcMain").SelectedIndex = 1;
@@ -73,16 +71,14 @@ namespace WordAddIn1.Tests
 
                 // A card read from the clipboard replaces the entry on Save, and is deleted with it.
                 Clipboard.SetText(Sample().ToJson());
-                host.Citizens().Single().PerformClick();
-                card = Application.OpenForms.OfType<fmIdentityDocument>().Single();
+                card = host.OpenCitizen();
                 Get<TabControl>(card, "tcMain").SelectedIndex = 1;
                 Click(card, "btReadFromClipboard");
                 Click(card, "btSave");
                 Assert.Equal("900314400123", host.addIn.iDocs.Single().iin);
                 Assert.Equal(Sample().photo, host.addIn.iDocs.Single().photo);
 
-                host.Citizens().Single().PerformClick();
-                card = Application.OpenForms.OfType<fmIdentityDocument>().Single();
+                card = host.OpenCitizen();
                 Get<TabControl>(card, "tcMain").SelectedIndex = 1;
                 Click(card, "btReadFromClipboard");
                 Click(card, "btDelete");

@@ -107,6 +107,13 @@ namespace WordAddIn1.Tests
             return Application.OpenForms.OfType<fmIdentityDocument>().Last();
         }
 
+        /// <summary>Opens the one saved citizen from the pane.</summary>
+        public fmIdentityDocument OpenCitizen()
+        {
+            Citizens().Single().PerformClick();
+            return Application.OpenForms.OfType<fmIdentityDocument>().Single();
+        }
+
         public List<Button> Citizens()
         {
             return Get<FlowLayoutPanel>(pane, "flpCitizens").Controls.Cast<Button>().ToList();
