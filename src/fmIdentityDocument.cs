@@ -90,8 +90,6 @@ namespace WordAddIn1
             this._iDoc.lname=this.tbLName.Text;
             this._iDoc.sname=this.tbSName.Text;
             this._iDoc.bplace = this.tbBplace.Text;
-            this._iDoc.sname=this.tbSName.Text;
-            this._iDoc.sname=this.tbSName.Text;
             this._iDoc.docnum=this.tbDocNumber.Text;
             this._iDoc.iin=this.tbIin.Text;
             this._iDoc.issuer=this.tbIssuer.Text;
