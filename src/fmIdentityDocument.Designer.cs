@@ -245,7 +245,7 @@ namespace WordAddIn1
             this.tcMain.SelectedIndex = 0;
             this.tcMain.Size = new System.Drawing.Size(524, 464);
             this.tcMain.TabIndex = 28;
-            this.tcMain.SelectedIndexChanged += new System.EventHandler(this.tmMain_SelectedIndexChanged);
+            this.tcMain.SelectedIndexChanged += new System.EventHandler(this.tcMain_SelectedIndexChanged);
             this.tcMain.Selected += new System.Windows.Forms.TabControlEventHandler(this.tcMain_Selected);
             // 
             // tabPage1
@@ -313,7 +313,7 @@ namespace WordAddIn1
             this.cbReadOnly.TabIndex = 31;
             this.cbReadOnly.Text = "Защитить от изменений";
             this.cbReadOnly.UseVisualStyleBackColor = true;
-            this.cbReadOnly.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.cbReadOnly.CheckedChanged += new System.EventHandler(this.cbReadOnly_CheckedChanged);
             // 
             // btReadFromChip
             // 

@@ -30,7 +30,7 @@ namespace WordAddIn1
             Globals.ThisAddIn.WriteToDocDebug("fillForm start");
             if (iDoc != null) {
                 this._iDoc=iDoc;
-                // Setting cbReadOnly.Checked here fires checkBox1_CheckedChanged, which calls
+                // Setting cbReadOnly.Checked here fires cbReadOnly_CheckedChanged, which calls
                 // setReadOnlyForm again with the same value, so the field state stays consistent.
                 this.setReadOnlyForm(true);
                 this.tbFName.Text=iDoc.fname;
@@ -316,7 +316,7 @@ namespace WordAddIn1
             
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void cbReadOnly_CheckedChanged(object sender, EventArgs e)
         {
             this.setReadOnlyForm(this.cbReadOnly.Checked);
         }
@@ -414,7 +414,7 @@ namespace WordAddIn1
             }
         }
 
-        private void tmMain_SelectedIndexChanged(object sender, EventArgs e)
+        private void tcMain_SelectedIndexChanged(object sender, EventArgs e)
         {
 
         }
