@@ -57,7 +57,7 @@ namespace WordAddIn1
             this.btValidFromCopy = new System.Windows.Forms.Button();
             this.btDocNumCopy = new System.Windows.Forms.Button();
             this.btValidToCopy = new System.Windows.Forms.Button();
-            this.btBplace = new System.Windows.Forms.Button();
+            this.btBplaceCopy = new System.Windows.Forms.Button();
             this.btIssuerCopy = new System.Windows.Forms.Button();
             this.btIinCopy = new System.Windows.Forms.Button();
             this.btSNameCopy = new System.Windows.Forms.Button();
@@ -263,7 +263,7 @@ namespace WordAddIn1
             this.tabPage1.Controls.Add(this.tbFName);
             this.tabPage1.Controls.Add(this.btValidToCopy);
             this.tabPage1.Controls.Add(this.lbSName);
-            this.tabPage1.Controls.Add(this.btBplace);
+            this.tabPage1.Controls.Add(this.btBplaceCopy);
             this.tabPage1.Controls.Add(this.btIssuerCopy);
             this.tabPage1.Controls.Add(this.tbSName);
             this.tabPage1.Controls.Add(this.btIinCopy);
@@ -368,15 +368,15 @@ namespace WordAddIn1
             this.btValidToCopy.UseVisualStyleBackColor = true;
             this.btValidToCopy.Click += new System.EventHandler(this.btValidToCopy_Click);
             // 
-            // btBplace
+            // btBplaceCopy
             // 
-            this.btBplace.Image = ((System.Drawing.Image)(resources.GetObject("btBplace.Image")));
-            this.btBplace.Location = new System.Drawing.Point(474, 342);
-            this.btBplace.Name = "btBplace";
-            this.btBplace.Size = new System.Drawing.Size(29, 23);
-            this.btBplace.TabIndex = 24;
-            this.btBplace.UseVisualStyleBackColor = true;
-            this.btBplace.Click += new System.EventHandler(this.btBplace_Click);
+            this.btBplaceCopy.Image = ((System.Drawing.Image)(resources.GetObject("btBplaceCopy.Image")));
+            this.btBplaceCopy.Location = new System.Drawing.Point(474, 342);
+            this.btBplaceCopy.Name = "btBplaceCopy";
+            this.btBplaceCopy.Size = new System.Drawing.Size(29, 23);
+            this.btBplaceCopy.TabIndex = 24;
+            this.btBplaceCopy.UseVisualStyleBackColor = true;
+            this.btBplaceCopy.Click += new System.EventHandler(this.btBplaceCopy_Click);
             // 
             // btIssuerCopy
             // 
@@ -679,7 +679,7 @@ namespace WordAddIn1
         private System.Windows.Forms.Button button9;
         private System.Windows.Forms.Button btCancel;
         private System.Windows.Forms.Button btReadFromClipboard;
-        private System.Windows.Forms.Button btBplace;
+        private System.Windows.Forms.Button btBplaceCopy;
         private System.Windows.Forms.Label lbBplace;
         private System.Windows.Forms.TextBox tbBplace;
         private System.Windows.Forms.Label lbLog;

@@ -489,7 +489,7 @@ namespace WordAddIn1
             this.Close();
         }
 
-        private void btBplace_Click(object sender, EventArgs e)
+        private void btBplaceCopy_Click(object sender, EventArgs e)
         {
             Clipboard.SetText(this.tbBplace.Text);
         }

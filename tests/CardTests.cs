@@ -138,7 +138,7 @@ namespace WordAddIn1.Tests
                 var copies = new[] {
                     ("btLNameCopy", "Садыкова"), ("btFNameCopy", "Айгерим"), ("btSNameCopy", "Маратовна"),
                     ("btBdateCopy", "14.03.1990"), ("btIinCopy", "900314400123"), ("btIssuerCopy", "МВД РК"),
-                    ("btValidFromCopy", "02.06.2018"), ("btValidToCopy", "01.06.2028"), ("btBplace", "г. Алматы"),
+                    ("btValidFromCopy", "02.06.2018"), ("btValidToCopy", "01.06.2028"), ("btBplaceCopy", "г. Алматы"),
                     ("btDocNumCopy", "045123671") };
                 foreach (var (button, text) in copies)
                 {
