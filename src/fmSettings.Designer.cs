@@ -60,9 +60,9 @@ namespace WordAddIn1
             this.lbValidTo = new System.Windows.Forms.Label();
             this.tabPage3 = new System.Windows.Forms.TabPage();
             this.label10 = new System.Windows.Forms.Label();
-            this.button3 = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btSaveStateTemplate = new System.Windows.Forms.Button();
+            this.btSaveKzidTemplate = new System.Windows.Forms.Button();
+            this.btSaveConf = new System.Windows.Forms.Button();
             this.label8 = new System.Windows.Forms.Label();
             this.label7 = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
@@ -92,7 +92,7 @@ namespace WordAddIn1
             this.btMRZFNCopy = new System.Windows.Forms.Button();
             this.btPhotoCopy = new System.Windows.Forms.Button();
             this.btLNameCopy = new System.Windows.Forms.Button();
-            this.pictureBox2 = new System.Windows.Forms.PictureBox();
+            this.pbLogo = new System.Windows.Forms.PictureBox();
             this.tcMain.SuspendLayout();
             this.tabPage2.SuspendLayout();
             this.groupBox3.SuspendLayout();
@@ -102,7 +102,7 @@ namespace WordAddIn1
             this.tabPage3.SuspendLayout();
             this.tabPage4.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbLogo)).BeginInit();
             this.SuspendLayout();
             // 
             // tcMain
@@ -592,9 +592,9 @@ namespace WordAddIn1
             // tabPage3
             // 
             this.tabPage3.Controls.Add(this.label10);
-            this.tabPage3.Controls.Add(this.button3);
-            this.tabPage3.Controls.Add(this.button2);
-            this.tabPage3.Controls.Add(this.button1);
+            this.tabPage3.Controls.Add(this.btSaveStateTemplate);
+            this.tabPage3.Controls.Add(this.btSaveKzidTemplate);
+            this.tabPage3.Controls.Add(this.btSaveConf);
             this.tabPage3.Controls.Add(this.label8);
             this.tabPage3.Controls.Add(this.label7);
             this.tabPage3.Controls.Add(this.label6);
@@ -620,35 +620,35 @@ namespace WordAddIn1
             this.label10.TabIndex = 11;
             this.label10.Text = "Подробная информация о настройке ID2 имеется в документации программы.";
             // 
-            // button3
+            // btSaveStateTemplate
             // 
-            this.button3.Location = new System.Drawing.Point(269, 405);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(75, 23);
-            this.button3.TabIndex = 10;
-            this.button3.Text = "Сохранить";
-            this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.button3_Click);
+            this.btSaveStateTemplate.Location = new System.Drawing.Point(269, 405);
+            this.btSaveStateTemplate.Name = "btSaveStateTemplate";
+            this.btSaveStateTemplate.Size = new System.Drawing.Size(75, 23);
+            this.btSaveStateTemplate.TabIndex = 10;
+            this.btSaveStateTemplate.Text = "Сохранить";
+            this.btSaveStateTemplate.UseVisualStyleBackColor = true;
+            this.btSaveStateTemplate.Click += new System.EventHandler(this.btSaveStateTemplate_Click);
             // 
-            // button2
+            // btSaveKzidTemplate
             // 
-            this.button2.Location = new System.Drawing.Point(269, 307);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(75, 23);
-            this.button2.TabIndex = 10;
-            this.button2.Text = "Сохранить";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btSaveKzidTemplate.Location = new System.Drawing.Point(269, 307);
+            this.btSaveKzidTemplate.Name = "btSaveKzidTemplate";
+            this.btSaveKzidTemplate.Size = new System.Drawing.Size(75, 23);
+            this.btSaveKzidTemplate.TabIndex = 10;
+            this.btSaveKzidTemplate.Text = "Сохранить";
+            this.btSaveKzidTemplate.UseVisualStyleBackColor = true;
+            this.btSaveKzidTemplate.Click += new System.EventHandler(this.btSaveKzidTemplate_Click);
             // 
-            // button1
+            // btSaveConf
             // 
-            this.button1.Location = new System.Drawing.Point(270, 213);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 23);
-            this.button1.TabIndex = 9;
-            this.button1.Text = "Сохранить";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btSaveConf.Location = new System.Drawing.Point(270, 213);
+            this.btSaveConf.Name = "btSaveConf";
+            this.btSaveConf.Size = new System.Drawing.Size(75, 23);
+            this.btSaveConf.TabIndex = 9;
+            this.btSaveConf.Text = "Сохранить";
+            this.btSaveConf.UseVisualStyleBackColor = true;
+            this.btSaveConf.Click += new System.EventHandler(this.btSaveConf_Click);
             // 
             // label8
             // 
@@ -753,7 +753,7 @@ namespace WordAddIn1
             // 
             // tabPage4
             // 
-            this.tabPage4.Controls.Add(this.pictureBox2);
+            this.tabPage4.Controls.Add(this.pbLogo);
             this.tabPage4.Controls.Add(this.label14);
             this.tabPage4.Controls.Add(this.label13);
             this.tabPage4.Location = new System.Drawing.Point(4, 22);
@@ -942,16 +942,16 @@ namespace WordAddIn1
             this.btLNameCopy.UseVisualStyleBackColor = true;
             this.btLNameCopy.Click += new System.EventHandler(this.btLNameCopy_Click);
             // 
-            // pictureBox2
+            // pbLogo
             // 
-            this.pictureBox2.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBox2.Image = global::WordAddIn1.Properties.Resources.akl;
-            this.pictureBox2.Location = new System.Drawing.Point(17, 16);
-            this.pictureBox2.Name = "pictureBox2";
-            this.pictureBox2.Size = new System.Drawing.Size(489, 82);
-            this.pictureBox2.TabIndex = 2;
-            this.pictureBox2.TabStop = false;
-            this.pictureBox2.Click += new System.EventHandler(this.pictureBox2_Click);
+            this.pbLogo.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pbLogo.Image = global::WordAddIn1.Properties.Resources.akl;
+            this.pbLogo.Location = new System.Drawing.Point(17, 16);
+            this.pbLogo.Name = "pbLogo";
+            this.pbLogo.Size = new System.Drawing.Size(489, 82);
+            this.pbLogo.TabIndex = 2;
+            this.pbLogo.TabStop = false;
+            this.pbLogo.Click += new System.EventHandler(this.pbLogo_Click);
             // 
             // fmSettings
             // 
@@ -981,7 +981,7 @@ namespace WordAddIn1
             this.tabPage4.ResumeLayout(false);
             this.tabPage4.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbLogo)).EndInit();
             this.ResumeLayout(false);
 
         }
@@ -1033,9 +1033,9 @@ namespace WordAddIn1
         private System.Windows.Forms.TabPage tabPage3;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.LinkLabel llId2;
-        private System.Windows.Forms.Button button3;
-        private System.Windows.Forms.Button button2;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btSaveStateTemplate;
+        private System.Windows.Forms.Button btSaveKzidTemplate;
+        private System.Windows.Forms.Button btSaveConf;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.Label label6;
@@ -1062,6 +1062,6 @@ namespace WordAddIn1
         private System.Windows.Forms.TextBox tbBplace;
         private System.Windows.Forms.Label label15;
         private System.Windows.Forms.Button btBplaceCopy;
-        private System.Windows.Forms.PictureBox pictureBox2;
+        private System.Windows.Forms.PictureBox pbLogo;
     }
 }

@@ -195,7 +195,7 @@ namespace WordAddIn1
             System.Diagnostics.Process.Start((String)Properties.Settings.Default["id2_web_url"]);
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btSaveConf_Click(object sender, EventArgs e)
         {
             using (SaveFileDialog saveFileDialog1 = new SaveFileDialog())
             {
@@ -214,7 +214,7 @@ namespace WordAddIn1
             }
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btSaveKzidTemplate_Click(object sender, EventArgs e)
         {
             using (SaveFileDialog saveFileDialog1 = new SaveFileDialog())
             {
@@ -229,7 +229,7 @@ namespace WordAddIn1
             }
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void btSaveStateTemplate_Click(object sender, EventArgs e)
         {
             using (SaveFileDialog saveFileDialog1 = new SaveFileDialog())
             {
@@ -279,7 +279,7 @@ namespace WordAddIn1
 
         }
 
-		private void pictureBox2_Click(object sender, EventArgs e) {
+		private void pbLogo_Click(object sender, EventArgs e) {
             System.Diagnostics.Process.Start("http://www.vendor.example?r=id2word");
 		}
 

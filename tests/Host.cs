@@ -90,7 +90,7 @@ namespace WordAddIn1.Tests
             Answer(form =>
             {
                 Get<TabControl>(form, "tcMain").SelectedIndex = 2;
-                foreach (var (button, name) in new[] { ("button1", "lsmode.conf"), ("button2", "lsmode.kzid.template"), ("button3", "lsmode.state.template") })
+                foreach (var (button, name) in new[] { ("btSaveConf", "lsmode.conf"), ("btSaveKzidTemplate", "lsmode.kzid.template"), ("btSaveStateTemplate", "lsmode.state.template") })
                 {
                     SaveAs(Path.Combine(folder, "conf", name));
                     Click(form, button);
