@@ -50,7 +50,7 @@ namespace WordAddIn1
             this.tbDocNumber = new System.Windows.Forms.TextBox();
             this.tcMain = new System.Windows.Forms.TabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
-            this.button9 = new System.Windows.Forms.Button();
+            this.btRandom = new System.Windows.Forms.Button();
             this.cbReadOnly = new System.Windows.Forms.CheckBox();
             this.btReadFromChip = new System.Windows.Forms.Button();
             this.btBdateCopy = new System.Windows.Forms.Button();
@@ -251,7 +251,7 @@ namespace WordAddIn1
             // tabPage1
             // 
             this.tabPage1.Controls.Add(this.lbLog);
-            this.tabPage1.Controls.Add(this.button9);
+            this.tabPage1.Controls.Add(this.btRandom);
             this.tabPage1.Controls.Add(this.cbReadOnly);
             this.tabPage1.Controls.Add(this.btReadFromChip);
             this.tabPage1.Controls.Add(this.tbLName);
@@ -293,16 +293,16 @@ namespace WordAddIn1
             this.tabPage1.Text = "Удостоверение личности";
             this.tabPage1.UseVisualStyleBackColor = true;
             // 
-            // button9
+            // btRandom
             // 
-            this.button9.Location = new System.Drawing.Point(16, 394);
-            this.button9.Name = "button9";
-            this.button9.Size = new System.Drawing.Size(75, 23);
-            this.button9.TabIndex = 32;
-            this.button9.Text = "random";
-            this.button9.UseVisualStyleBackColor = true;
-            this.button9.Visible = false;
-            this.button9.Click += new System.EventHandler(this.button9_Click);
+            this.btRandom.Location = new System.Drawing.Point(16, 394);
+            this.btRandom.Name = "btRandom";
+            this.btRandom.Size = new System.Drawing.Size(75, 23);
+            this.btRandom.TabIndex = 32;
+            this.btRandom.Text = "random";
+            this.btRandom.UseVisualStyleBackColor = true;
+            this.btRandom.Visible = false;
+            this.btRandom.Click += new System.EventHandler(this.btRandom_Click);
             // 
             // cbReadOnly
             // 
@@ -676,7 +676,7 @@ namespace WordAddIn1
         private System.Windows.Forms.RadioButton rbSecond;
         private System.Windows.Forms.RadioButton rbFirst;
         private System.Windows.Forms.Button btInsert;
-        private System.Windows.Forms.Button button9;
+        private System.Windows.Forms.Button btRandom;
         private System.Windows.Forms.Button btCancel;
         private System.Windows.Forms.Button btReadFromClipboard;
         private System.Windows.Forms.Button btBplaceCopy;

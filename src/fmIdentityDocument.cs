@@ -397,7 +397,7 @@ namespace WordAddIn1
             this.fioChanged();
         }
 
-        private void button9_Click(object sender, EventArgs e)
+        private void btRandom_Click(object sender, EventArgs e)
         {
             Random r = new Random();
             int n = r.Next(1,6);

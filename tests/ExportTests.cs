@@ -79,7 +79,7 @@ namespace WordAddIn1.Tests
             using (Host host = new Host())
             {
                 fmIdentityDocument card = host.NewCard();
-                Button random = Get<Button>(card, "button9");
+                Button random = Get<Button>(card, "btRandom");
                 random.Visible = true;
                 random.PerformClick();
                 Assert.Contains(Directory.GetFiles(Path.Combine(Root, "stubs", "samples")).Select(file => JObject.Parse(File.ReadAllText(file))), sample =>
