@@ -330,35 +330,35 @@ namespace WordAddIn1
         {
             // Marker set 1 fills the first person's placeholders and 2 fills the second person's,
             // chosen by the radio buttons.
-            int noFirst = this.rbFirst.Checked ? 1 : 2;
+            int markerNum = this.rbFirst.Checked ? 1 : 2;
             int s = 0;
             if (this.tbFName.Text != "")
-                s = s + Globals.ThisAddIn.FindAndReplaceByMarker("fname", this.tbFName.Text, noFirst, true);
+                s = s + Globals.ThisAddIn.FindAndReplaceByMarker("fname", this.tbFName.Text, markerNum, true);
             if (this.tbLName.Text != "")
-                s = s + Globals.ThisAddIn.FindAndReplaceByMarker("lname", this.tbLName.Text, noFirst, true);
+                s = s + Globals.ThisAddIn.FindAndReplaceByMarker("lname", this.tbLName.Text, markerNum, true);
             if (this.tbSName.Text != "")
-                s = s + Globals.ThisAddIn.FindAndReplaceByMarker("sname", this.tbSName.Text, noFirst, true);
+                s = s + Globals.ThisAddIn.FindAndReplaceByMarker("sname", this.tbSName.Text, markerNum, true);
             if (this.tbBplace.Text != "")
-                s = s + Globals.ThisAddIn.FindAndReplaceByMarker("bplace", this.tbBplace.Text, noFirst, true);
+                s = s + Globals.ThisAddIn.FindAndReplaceByMarker("bplace", this.tbBplace.Text, markerNum, true);
             // The mrz values come only from _iDoc, because the form has no fields for them. A
             // document typed in by hand inserts whatever _iDoc already holds.
             if (this._iDoc.mrzfn!="")
-                s = s + Globals.ThisAddIn.FindAndReplaceByMarker("mrzfn", this._iDoc.mrzfn, noFirst, true);
+                s = s + Globals.ThisAddIn.FindAndReplaceByMarker("mrzfn", this._iDoc.mrzfn, markerNum, true);
             if (this._iDoc.mrzln != "")
-                s = s + Globals.ThisAddIn.FindAndReplaceByMarker("mrzln", this._iDoc.mrzln, noFirst, true);
+                s = s + Globals.ThisAddIn.FindAndReplaceByMarker("mrzln", this._iDoc.mrzln, markerNum, true);
             if (this.tbIin.Text != "")
-                s = s + Globals.ThisAddIn.FindAndReplaceByMarker("iin", this.tbIin.Text, noFirst, true);
+                s = s + Globals.ThisAddIn.FindAndReplaceByMarker("iin", this.tbIin.Text, markerNum, true);
             if (this.tbDocNumber.Text != "")
-                s = s + Globals.ThisAddIn.FindAndReplaceByMarker("docnum", this.tbDocNumber.Text, noFirst, true);
+                s = s + Globals.ThisAddIn.FindAndReplaceByMarker("docnum", this.tbDocNumber.Text, markerNum, true);
             if (this.tbIssuer.Text != "")
-                s = s + Globals.ThisAddIn.FindAndReplaceByMarker("issuer", this.tbIssuer.Text, noFirst, true);
+                s = s + Globals.ThisAddIn.FindAndReplaceByMarker("issuer", this.tbIssuer.Text, markerNum, true);
             if (this.dtBirthDay.ToString() != "")
-                s = s + Globals.ThisAddIn.FindAndReplaceByMarker("bdate", this.dtBirthDay.Value.ToString("dd.MM.yyyy"), noFirst, true);
+                s = s + Globals.ThisAddIn.FindAndReplaceByMarker("bdate", this.dtBirthDay.Value.ToString("dd.MM.yyyy"), markerNum, true);
             if (this.dtValidFrom.ToString()!="")
-                s = s+ Globals.ThisAddIn.FindAndReplaceByMarker("valid_from", this.dtValidFrom.Value.ToString("dd.MM.yyyy"),noFirst, true);
+                s = s+ Globals.ThisAddIn.FindAndReplaceByMarker("valid_from", this.dtValidFrom.Value.ToString("dd.MM.yyyy"),markerNum, true);
             if (this.dtValidTo.ToString()!="")
-                s = s + Globals.ThisAddIn.FindAndReplaceByMarker("valid_to", this.dtValidTo.Value.ToString("dd.MM.yyyy"),noFirst, true);
-            s = s + Globals.ThisAddIn.insertPhoto(this._iDoc.photoImage(), noFirst, true);
+                s = s + Globals.ThisAddIn.FindAndReplaceByMarker("valid_to", this.dtValidTo.Value.ToString("dd.MM.yyyy"),markerNum, true);
+            s = s + Globals.ThisAddIn.insertPhoto(this._iDoc.photoImage(), markerNum, true);
             // s totals what each replacement and the photo insert report. Zero means nothing in
             // the document was filled.
             if (s == 0)
