@@ -104,7 +104,7 @@ namespace WordAddIn1
                         return 3;
                     bool readPhoto = (bool)Properties.Settings.Default["read_photo"];
                     form.lblogSet(readPhoto ? "Чтение данных и фотографии" : "Чтение данных", false);
-                    JsonConvert.PopulateObject(client.DownloadString(url + "kzidinfo?photo=" + readPhoto), this);
+                    this.loadFromUrl(url + "kzidinfo?photo=" + readPhoto);
                     form.lblogSet("Готово", false);
                     return 0;
                 }
