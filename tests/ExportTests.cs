@@ -20,8 +20,7 @@ namespace WordAddIn1.Tests
                 fmIdentityDocument card = host.NewCard();
                 Get<TextBox>(card, "tbLName").Text = "Садыкова";
                 Get<TextBox>(card, "tbIin").Text = "900314400123";
-                Get<TabControl>(card, "tcMain").SelectedIndex = 1;
-                string json = Get<TextBox>(card, "tbExport").Text;
+                string json = Export(card);
                 Assert.Equal("Садыкова", (string)JObject.Parse(json)["lname"]);
                 Assert.Equal(DateTime.Today.AddYears(-16).ToString("dd.MM.yyyy"), (string)JObject.Parse(json)["bdate"]);
 

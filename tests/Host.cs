@@ -114,6 +114,13 @@ namespace WordAddIn1.Tests
             return Application.OpenForms.OfType<fmIdentityDocument>().Single();
         }
 
+        /// <summary>Opens the card's Export tab and returns its JSON.</summary>
+        public static string Export(fmIdentityDocument card)
+        {
+            Get<TabControl>(card, "tcMain").SelectedIndex = 1;
+            return Get<TextBox>(card, "tbExport").Text;
+        }
+
         public List<Button> Citizens()
         {
             return Get<FlowLayoutPanel>(pane, "flpCitizens").Controls.Cast<Button>().ToList();

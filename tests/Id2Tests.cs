@@ -43,12 +43,6 @@ namespace WordAddIn1.Tests
 
     public class Id2Tests
     {
-        static string Export(fmIdentityDocument card)
-        {
-            Get<TabControl>(card, "tcMain").SelectedIndex = 1;
-            return Get<TextBox>(card, "tbExport").Text;
-        }
-
         [Fact]
         public void ChipReadFillsTheCardWithThePhotoOnlyWhenItIsOn()
         {
